@@ -73,15 +73,15 @@ namespace NFZServer {
                     return new[] { new XElement(common + "session", new XAttribute("id", session)), new XElement(common + "authToken", new XAttribute("id", token)),
                         new XElement(auth + "loginReturn", "Logged in as " + login) };
                 case "Auth/logout":
-                    if (session == null || !sessions.TryGetValue(session, out string live) || live != token || !sessions.TryRemove(session, out live)) throw new Fault("serverError", "No such session");
+                    if (session == null || !sessions.TryRemove(new System.Collections.Generic.KeyValuePair<string, string>(session, token))) throw new Fault("serverError", "No such session");
                     return new[] { new XElement(auth + "logoutReturn", "Logged out") };
                 case "Auth/changePassword":
                     Live(session, token);
                     if (Text(body, "oldPassword") != password) throw new Fault("inputError", "Wrong old password");
-                    return new[] { new XElement(auth + "changePasswordReturn", ChangePassword(body)) };
+                    return ChangePassword(body);
                 case "Auth/changePasswordLog":
                     if (Credential(body) != login || Text(body, "oldPassword") != password) throw new Fault("authenticationError", "Wrong login or password");
-                    return new[] { new XElement(auth + "changePasswordReturn", ChangePassword(body)) };
+                    return ChangePassword(body);
                 case "ServiceBroker/executeService":
                     Live(session, token);
                     return new[] { new XElement(broker + "executeServiceReturn", body.Elements().Where(e => e.Name.LocalName != "date"),
@@ -95,11 +95,11 @@ namespace NFZServer {
             if (live != token) throw new Fault("authTokenError", "Wrong token for this session");
         }
         
-        string ChangePassword(XElement body) {
+        XElement[] ChangePassword(XElement body) {
             string newPassword = Text(body, "newPassword");
             if (string.IsNullOrEmpty(newPassword) || newPassword != Text(body, "newPasswordRepeat")) throw new Fault("inputError", "New password empty or not repeated");
             password = newPassword;
-            return "Password changed";
+            return new[] { new XElement(auth + "changePasswordReturn", "Password changed") };
         }
         
         static string Text(XElement element, string name) {
